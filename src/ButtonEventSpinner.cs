@@ -5,7 +5,7 @@ using UnityEngine;
 /// </summary>
 public class ButtonEventSpinner : MonoBehaviour {
 	private Color originalColor;
-	private Vector3 originalTransform;
+	private Vector3 originalScale;
 
 	public Color colorOver= new Color(1.00f, 0.88f, 0.55f);
 	public Color colorPushed=new Color(0.66f, 0.66f, 0.48f);
@@ -14,7 +14,7 @@ public class ButtonEventSpinner : MonoBehaviour {
 	// Use this for initialization
 	void Start () {
 		originalColor = gameObject.GetComponent<Renderer>().material.color;
-		originalTransform=gameObject.transform.localScale;
+		originalScale=gameObject.transform.localScale;
 	}
 	public void Spin(){
 		// Ignores clicks while a spin is in progress, so one spin is never restarted.
@@ -28,7 +28,7 @@ public class ButtonEventSpinner : MonoBehaviour {
 		gameObject.GetComponent<Renderer>().material.color=colorOver;
 	}
 	void OnMouseExit(){
-		gameObject.transform.localScale=originalTransform;
+		gameObject.transform.localScale=originalScale;
 		gameObject.GetComponent<Renderer>().material.color=originalColor;
 	}
 	void OnMouseDown(){
